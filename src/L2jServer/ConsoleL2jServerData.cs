@@ -56,6 +56,7 @@ namespace Compiler.L2jServer
         }
         private void ConsoleL2jServerData_Load(object sender, EventArgs e)
         {
+            new Language.Russian().CreateCaptions(this);
             string Config = Directory.GetCurrentDirectory() + @"\config\";
             IniFile ini = new IniFile(Config + @"setting.ini");
             string languagesetting = ini.GetString("compiler", "Language", "");

@@ -56,8 +56,8 @@ namespace Compiler.L2jServer.Update
           }
 
         /// <summary>
-        /// Updates the folder stored as Data Pack under the l2jarchid section, not the l2jserver
-        /// one; otherwise it follows runUpdateL2jServerGame step for step.
+        /// Updates the folder stored as Data Pack under the l2jserver section; otherwise it
+        /// follows runUpdateL2jServerGame step for step.
         /// </summary>
         public void runUpdateL2jServerData(MainForm form)
         {
@@ -68,7 +68,7 @@ namespace Compiler.L2jServer.Update
           IniFile fileData = new IniFile(pathFolderSetting + "\\setting.ini");
 
           //Data
-          string pathData = fileData.GetString("l2jarchid", "Data Pack", "");
+          string pathData = fileData.GetString("l2jserver", "Data Pack", "");
           // Uses the same Svn Bin key as the game update, so one svn folder serves both methods.
           string svnBinData = fileData.GetString("setting", "Svn Bin", "");
 
