@@ -1,7 +1,6 @@
 // Helpers of the tests: each test writes config\setting.ini into the test's own folder and makes
 // that folder the current directory, as the program's users start it beside its config folder.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -22,6 +21,30 @@ namespace Compiler.Tests
 			return Path.Combine(folder, "config", "setting.ini");
 		}
 
+		// The repository's stubs folder, which the settings name as Svn Bin, Mvn Bin and Ant Bin.
+		public static string Stubs
+		{
+			get
+			{
+				DirectoryInfo folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+				while (!Directory.Exists(Path.Combine(folder.FullName, "stubs")))
+				{
+					folder = folder.Parent;
+				}
+				return Path.Combine(folder.FullName, "stubs");
+			}
+		}
+
+		public static void WaitFor(Func<bool> done)
+		{
+			DateTime end = DateTime.Now.AddSeconds(60);
+			while (!done() && DateTime.Now < end)
+			{
+				System.Threading.Thread.Sleep(200);
+			}
+			Assert.True(done());
+		}
+
 		public static string TempFolder()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "compiler-test-" + Guid.NewGuid().ToString("N"));
@@ -39,6 +62,18 @@ namespace Compiler.Tests
 		{
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
 				.Invoke(Find<Control>(root, name), new object[] { EventArgs.Empty });
+		}
+
+		// Runs the call of a job; a message box that it opens instead is closed and fails the test,
+		// rather than waiting for a click.
+		public static void NoMessage(Action run)
+		{
+			bool shown = false;
+			using (WhenOpen<Form>(form => shown = true))
+			{
+				run();
+			}
+			Assert.False(shown);
 		}
 
 		// Runs the action on the first open form of type T while a modal dialog loop runs, then
