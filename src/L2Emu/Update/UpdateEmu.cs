@@ -20,7 +20,7 @@ namespace Compiler.L2Emu.Update
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.WorkingDirectory = gameemu;
                 p.StartInfo.FileName = svnBin + @"\svn.exe";
-                p.StartInfo.Arguments = "update " + gameemu;
+                p.StartInfo.Arguments = "update \"" + gameemu + "\"";
                 p.Start();
             }
             else
@@ -49,7 +49,7 @@ namespace Compiler.L2Emu.Update
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.WorkingDirectory = loginemu;
                 p.StartInfo.FileName = svnBin + @"\svn.exe";
-                p.StartInfo.Arguments = "update " + loginemu;
+                p.StartInfo.Arguments = "update \"" + loginemu + "\"";
                 p.Start();
             }
             else
@@ -78,7 +78,7 @@ namespace Compiler.L2Emu.Update
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.WorkingDirectory = geoemu;
                 p.StartInfo.FileName = svnBin + @"\svn.exe";
-                p.StartInfo.Arguments = "update " + geoemu;
+                p.StartInfo.Arguments = "update \"" + geoemu + "\"";
                 p.Start();
             }
             else
@@ -107,7 +107,7 @@ namespace Compiler.L2Emu.Update
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo.WorkingDirectory = dataemu;
                 p.StartInfo.FileName = svnBin + @"\svn.exe";
-                p.StartInfo.Arguments = "update " + dataemu;
+                p.StartInfo.Arguments = "update \"" + dataemu + "\"";
                 p.Start();
             }
             else
