@@ -8,26 +8,26 @@ namespace Compiler.L2Emu.Console
     {
         public void runEmuGame()
         {
-            ConsoleEmuGame frm = new ConsoleEmuGame();
-            frm.ShowDialog();
+            using (ConsoleEmuGame frm = new ConsoleEmuGame())
+                frm.ShowDialog();
         }
 
         public void runEmuLogin()
         {
-            ConsoleEmuLogin frm = new ConsoleEmuLogin();
-            frm.ShowDialog();
+            using (ConsoleEmuLogin frm = new ConsoleEmuLogin())
+                frm.ShowDialog();
         }
 
         public void runEmuGeo()
         {
-            ConsoleEmuGeo frm = new ConsoleEmuGeo();
-            frm.ShowDialog();
+            using (ConsoleEmuGeo frm = new ConsoleEmuGeo())
+                frm.ShowDialog();
         }
 
         public void runEmuData()
         {
-            ConsoleEmuData frm = new ConsoleEmuData();
-            frm.ShowDialog();
+            using (ConsoleEmuData frm = new ConsoleEmuData())
+                frm.ShowDialog();
         }
     }
 }

@@ -11,13 +11,13 @@ namespace Compiler.L2jArchid.Console
 	{
 		public void runConsoleGame()
 		{
-			ConsoleL2jArchidGame done = new ConsoleL2jArchidGame();
-			done.ShowDialog();
+			using (ConsoleL2jArchidGame done = new ConsoleL2jArchidGame())
+				done.ShowDialog();
 		}
 		public void runConsoleData()
 		{
-			ConsoleL2jArchidData done = new ConsoleL2jArchidData();
-			done.ShowDialog();
+			using (ConsoleL2jArchidData done = new ConsoleL2jArchidData())
+				done.ShowDialog();
 		}
 	}
 }

@@ -7,23 +7,23 @@ namespace Compiler.L2jFree.Console
     {
         public void runFreeGame()
         {
-            ConsoleFreeGame console = new ConsoleFreeGame();
-            console.ShowDialog();
+            using (ConsoleFreeGame console = new ConsoleFreeGame())
+                console.ShowDialog();
         }
         public void runFreeLogin()
         {
-            ConsoleFreeLogin console = new ConsoleFreeLogin();
-            console.ShowDialog();
+            using (ConsoleFreeLogin console = new ConsoleFreeLogin())
+                console.ShowDialog();
         }
         public void runFreeGeo()
         {
-            ConsoleFreeGeo console = new ConsoleFreeGeo();
-            console.ShowDialog();
+            using (ConsoleFreeGeo console = new ConsoleFreeGeo())
+                console.ShowDialog();
         }
         public void runFreeData()
         {
-            ConsoleFreeData console = new ConsoleFreeData();
-            console.ShowDialog();
+            using (ConsoleFreeData console = new ConsoleFreeData())
+                console.ShowDialog();
         }
     }
 }

@@ -4,14 +4,14 @@ namespace Compiler.L2jMatrix.Console
 	{
 		public void ShowConsoleGame()
 		{
-			ConsoleL2jMatrixGame console = new ConsoleL2jMatrixGame();
-			console.ShowDialog();
+			using (ConsoleL2jMatrixGame console = new ConsoleL2jMatrixGame())
+				console.ShowDialog();
 		}
 
 		public void ShowConsoleData()
 		{
-			ConsoleL2jMatrixData console = new ConsoleL2jMatrixData();
-			console.ShowDialog();
+			using (ConsoleL2jMatrixData console = new ConsoleL2jMatrixData())
+				console.ShowDialog();
 		}
 	}
 }

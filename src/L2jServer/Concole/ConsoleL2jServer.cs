@@ -6,14 +6,14 @@ namespace Compiler.L2jServer.Concole
     {
         public void runL2jServerGame()
         {
-            ConsoleL2jServerGame console = new ConsoleL2jServerGame();
-            console.ShowDialog();
+            using (ConsoleL2jServerGame console = new ConsoleL2jServerGame())
+                console.ShowDialog();
 
         }
         public void runL2jServerData()
         {
-            ConsoleL2jServerData console = new ConsoleL2jServerData();
-            console.ShowDialog();
+            using (ConsoleL2jServerData console = new ConsoleL2jServerData())
+                console.ShowDialog();
         }
     }
 }
