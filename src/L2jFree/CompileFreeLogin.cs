@@ -37,6 +37,7 @@ namespace Compiler.L2jFree
 					proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 					proc.StartInfo.Arguments = "clean assembly:assembly " + test + " > compiles.log";					
 					proc.Start();
+					proc.Dispose();
 				}
 				else
 				{
@@ -47,6 +48,7 @@ namespace Compiler.L2jFree
 					proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 					proc.StartInfo.Arguments = "clean assembly:assembly " + test + " > compiles.log";					
 					proc.Start();
+					proc.Dispose();
 				}
 			}
 			else
