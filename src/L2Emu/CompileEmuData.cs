@@ -32,8 +32,8 @@ namespace Compiler.L2Emu
 			else
 			{
 				// The default here is Ru, so a missing key gives Russian.
-				string language4 = ini.GetString("compiler", "Language", "Ru"); 
-				if (language4 == "Ru")
+				string language = ini.GetString("compiler", "Language", "Ru"); 
+				if (language == "Ru")
 				{
 					string message = "Проект не найден!";
 					MessageBox.Show(message);

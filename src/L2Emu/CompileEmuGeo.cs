@@ -50,8 +50,8 @@ namespace Compiler.L2Emu
 			{
 				// The default here is Ru, so a missing key gives Russian; only the exact text Ru
 				// matches.
-				string language4 = ini.GetString("compiler", "Language", "Ru"); 
-				if (language4 == "Ru")
+				string language = ini.GetString("compiler", "Language", "Ru"); 
+				if (language == "Ru")
 				{
 					string message = "Проект не найден!";
 					MessageBox.Show(message);

@@ -53,8 +53,8 @@ namespace Compiler.L2jFree
 			{
 				// Only the exact value Ru selects Russian here; ru or a missing key gives the
 				// empty default and the English message.
-				string language4 = ini.GetString("compiler", "Language", ""); 
-				if (language4 == "Ru")
+				string language = ini.GetString("compiler", "Language", ""); 
+				if (language == "Ru")
 				{
 					string message = "Проект не найден!";
 					MessageBox.Show(message);

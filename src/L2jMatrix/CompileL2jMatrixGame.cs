@@ -37,9 +37,9 @@ namespace Compiler.L2jMatrix
 			}
 			else
 			{
-				string language4 = ini.GetString("compiler", "Language", ""); 
+				string language = ini.GetString("compiler", "Language", ""); 
 				// Only the exact value Ru selects Russian.
-				if (language4 == "Ru")
+				if (language == "Ru")
 				{
 					string message = "Проект не найден!";
 					MessageBox.Show(message);
