@@ -26,10 +26,10 @@ namespace Compiler.Forms
 			string path = Directory.GetCurrentDirectory() + "\\config\\";
 			Utilities.IniFile ini = new Utilities.IniFile(path + "setting.ini");
 			string language = ini.GetString("compiler", "Language", "");
-			string os_game_path = ini.GetString("l2emu", "Geo Server", "");
-			if (File.Exists(os_game_path + "\\compiles.log"))
+			string os_geo_path = ini.GetString("l2emu", "Geo Server", "");
+			if (File.Exists(os_geo_path + "\\compiles.log"))
 			{
-				FileInfo NewFile = new FileInfo(os_game_path + "\\compiles.log");
+				FileInfo NewFile = new FileInfo(os_geo_path + "\\compiles.log");
 				// FileShare.ReadWrite lets the file open even while a running build still holds it
 				// open for writing.
 				using (FileStream fs = NewFile.Open(FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
@@ -48,11 +48,11 @@ namespace Compiler.Forms
 				// Ru or ru gives Russian; any other value, including a missing key, gives English.
 				if (language == "Ru" || language == "ru")
 				{
-					richTextConsole.Text = "Простите, но файла compiles.log не найдено по пути: " + os_game_path;
+					richTextConsole.Text = "Простите, но файла compiles.log не найдено по пути: " + os_geo_path;
 				}
 				else
 				{
-					richTextConsole.Text = "Sorry, file compiles.log not found of path: " + os_game_path;
+					richTextConsole.Text = "Sorry, file compiles.log not found of path: " + os_geo_path;
 				}
 			}
 		}

@@ -14,14 +14,14 @@ namespace Compiler.L2Emu
 		{
 			string path = Directory.GetCurrentDirectory() + "\\\\config\\\\";
 			IniFile ini = new IniFile(path + "setting.ini");
-			string os_login_path = ini.GetString("l2emu", "Data Pack", "");
+			string os_data_path = ini.GetString("l2emu", "Data Pack", "");
 			string ant_path = ini.GetString("setting", "Ant Bin", "");
 			
-			if (File.Exists(os_login_path + "\\build.xml"))
+			if (File.Exists(os_data_path + "\\build.xml"))
 			{
 				form.progressBarEmu.Style = ProgressBarStyle.Marquee;
 				System.Diagnostics.Process proc = new System.Diagnostics.Process();
-				proc.StartInfo.WorkingDirectory = os_login_path;
+				proc.StartInfo.WorkingDirectory = os_data_path;
 				proc.StartInfo.FileName = ant_path + "\\ant.bat";
 				proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 				// No test switch is offered; the argument string ends in a redirection to

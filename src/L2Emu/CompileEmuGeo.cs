@@ -16,11 +16,10 @@ namespace Compiler.L2Emu
 		{
 			string path = Directory.GetCurrentDirectory() + "\\config\\";
 			IniFile ini = new IniFile(path + "setting.ini");
-			// Despite its name, os_login_path holds the Geo Server folder.
-			string os_login_path = ini.GetString("l2emu", "Geo Server", "");
+			string os_geo_path = ini.GetString("l2emu", "Geo Server", "");
 			string maven_path = ini.GetString("setting", "Mvn Bin", "");
 			
-			if (File.Exists(os_login_path + "\\pom.xml"))
+			if (File.Exists(os_geo_path + "\\pom.xml"))
 			{
 				form.progressBarEmu.Style = ProgressBarStyle.Marquee;
 				// A ticked test box leaves test empty so the tests run; unticked adds
@@ -29,7 +28,7 @@ namespace Compiler.L2Emu
 				{
 					string test = "";
 					System.Diagnostics.Process proc = new System.Diagnostics.Process();
-					proc.StartInfo.WorkingDirectory = os_login_path;
+					proc.StartInfo.WorkingDirectory = os_geo_path;
 					proc.StartInfo.FileName = maven_path + "\\mvn.bat";
 					proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 					proc.StartInfo.Arguments = "clean assembly:assembly " + test + " > compiles.log";					
@@ -39,7 +38,7 @@ namespace Compiler.L2Emu
 				{
 					string test = "-Dmaven.test.skip=true";
 					System.Diagnostics.Process proc = new System.Diagnostics.Process();
-					proc.StartInfo.WorkingDirectory = os_login_path;
+					proc.StartInfo.WorkingDirectory = os_geo_path;
 					proc.StartInfo.FileName = maven_path + "\\mvn.bat";
 					proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 					proc.StartInfo.Arguments = "clean assembly:assembly " + test + " > compiles.log";					

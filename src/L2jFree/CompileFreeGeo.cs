@@ -22,14 +22,14 @@ namespace Compiler.L2jFree
             string pathFolderSetting = System.IO.Directory.GetCurrentDirectory() + "\\config\\";
 
             //Config File Directory
-            IniFile fileGameArchid = new IniFile(pathFolderSetting + "setting.ini");
+            IniFile fileGeoFree = new IniFile(pathFolderSetting + "setting.ini");
 
             //Data Game
-            string pathGameArchid = fileGameArchid.GetString("l2jfree", "Geo Server", "");
-            string maven = fileGameArchid.GetString("setting", "Mvn Bin", "");
+            string pathGeoFree = fileGeoFree.GetString("l2jfree", "Geo Server", "");
+            string maven = fileGeoFree.GetString("setting", "Mvn Bin", "");
 
             //Cheks File
-            if (File.Exists(pathGameArchid + "\\pom.xml")){
+            if (File.Exists(pathGeoFree + "\\pom.xml")){
                 form.progressBarFree.Style = ProgressBarStyle.Marquee;
                 // Checked means tests run: testCompile stays empty, giving the arguments "clean
                 // assembly:assembly  > compiles.log".
@@ -37,7 +37,7 @@ namespace Compiler.L2jFree
                     //Compile (See false)
                     string testCompile = "";
                     Process procGame = new Process();
-                    procGame.StartInfo.WorkingDirectory = pathGameArchid;
+                    procGame.StartInfo.WorkingDirectory = pathGeoFree;
                     procGame.StartInfo.FileName = maven + "\\mvn.bat";
                     procGame.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     procGame.StartInfo.Arguments = "clean assembly:assembly "+testCompile+" > compiles.log";
@@ -49,7 +49,7 @@ namespace Compiler.L2jFree
                   // -Dmaven.test.skip=true > compiles.log".
                   string testCompile = "-Dmaven.test.skip=true";
                   Process procGame = new Process();
-                  procGame.StartInfo.WorkingDirectory = pathGameArchid;
+                  procGame.StartInfo.WorkingDirectory = pathGeoFree;
                   procGame.StartInfo.FileName = maven + "\\mvn.bat";
                   procGame.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                   procGame.StartInfo.Arguments = "clean assembly:assembly " + testCompile + " > compiles.log";
@@ -58,7 +58,7 @@ namespace Compiler.L2jFree
                   procGame.Start();
                 }
             }else{
-                string language = fileGameArchid.GetString("compiler", "Language", "");
+                string language = fileGeoFree.GetString("compiler", "Language", "");
                 // Only the exact value "Ru" selects Russian here; "ru" or anything else shows the
                 // English text.
                 if (language == "Ru"){

@@ -14,22 +14,21 @@ namespace Compiler.L2jMatrix
 		{
 			string path = Directory.GetCurrentDirectory() + "\\config\\";
 			IniFile ini = new IniFile(path + "setting.ini");
-			// Despite its name, os_login_path holds the Game Server folder.
-			string os_login_path = ini.GetString("l2jmatrix", "Game Server", "");
+			string os_game_path = ini.GetString("l2jmatrix", "Game Server", "");
 			string ant_path = ini.GetString("setting", "Ant Bin", "");
 
-			if (File.Exists(os_login_path + "\\build.xml"))
+			if (File.Exists(os_game_path + "\\build.xml"))
 			{
 				// Removes the old build output recursively. An exception from Directory.Delete,
 				// such as on a file in use, is not caught here and stops the call before Ant
 				// starts.
-				if (Directory.Exists(os_login_path + "\\build\\"))
+				if (Directory.Exists(os_game_path + "\\build\\"))
 				{
-					Directory.Delete(os_login_path + "\\build\\", true);
+					Directory.Delete(os_game_path + "\\build\\", true);
 				}
 				form.progressBarL2jMatrix.Style = ProgressBarStyle.Marquee;
 				System.Diagnostics.Process proc = new System.Diagnostics.Process();
-				proc.StartInfo.WorkingDirectory = os_login_path;
+				proc.StartInfo.WorkingDirectory = os_game_path;
 				proc.StartInfo.FileName = ant_path + "\\ant.bat";
 				proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 				proc.StartInfo.Arguments = "dist > compiles.log";

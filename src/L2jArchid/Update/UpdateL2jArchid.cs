@@ -10,8 +10,8 @@ namespace Compiler.L2jArchid.Update
     {
         public void runUpdateL2jArchidGame(MainForm form)
         {
-            string currentDirectory = Directory.GetCurrentDirectory() + @"\config\";
-            IniFile ini = new IniFile(currentDirectory + @"\setting.ini");
+            string configPath = Directory.GetCurrentDirectory() + @"\config\";
+            IniFile ini = new IniFile(configPath + @"\setting.ini");
 
             string gameAppPath = ini.GetString("l2jarchid", "Game Server", "");
             string svnBin = ini.GetString("setting", "Svn Bin", "");
@@ -33,8 +33,8 @@ namespace Compiler.L2jArchid.Update
 
         public void runUpdateL2jArchidData(MainForm form)
         {
-            string currentDirectory = Directory.GetCurrentDirectory() + @"\config\";
-            IniFile ini = new IniFile(currentDirectory + @"\setting.ini");
+            string configPath = Directory.GetCurrentDirectory() + @"\config\";
+            IniFile ini = new IniFile(configPath + @"\setting.ini");
 
             string dataAppPath = ini.GetString("l2jarchid", "Data Pack", "");
             string svnBin = ini.GetString("setting", "Svn Bin", "");

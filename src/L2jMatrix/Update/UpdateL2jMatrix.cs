@@ -49,18 +49,17 @@ namespace Compiler.L2jMatrix.Update
 		{
 			string path = Directory.GetCurrentDirectory() + "\\config\\";
 			IniFile ini = new IniFile(path + "\\setting.ini");
-			// Reads the Data Pack key, although the variable keeps the name os_game_path.
-			string os_game_path = ini.GetString("l2jmatrix", "Data Pack", "");
+			string os_data_path = ini.GetString("l2jmatrix", "Data Pack", "");
 			string svn_path = ini.GetString("setting", "Svn Bin", "");
 			string language = ini.GetString("compiler", "Language", "");
 			// Uses the same two file checks as the game-server update.
-			if (File.Exists(os_game_path + "\\build.xml") && File.Exists(svn_path + "\\svn.exe"))
+			if (File.Exists(os_data_path + "\\build.xml") && File.Exists(svn_path + "\\svn.exe"))
 			{
 				form.progressBarL2jMatrix.Style = ProgressBarStyle.Marquee;
 				System.Diagnostics.Process proc = new System.Diagnostics.Process();
-				proc.StartInfo.WorkingDirectory = os_game_path;
+				proc.StartInfo.WorkingDirectory = os_data_path;
 				proc.StartInfo.FileName = svn_path + "\\svn.exe";
-				proc.StartInfo.Arguments = "update \"" + os_game_path + "\"";
+				proc.StartInfo.Arguments = "update \"" + os_data_path + "\"";
 				proc.Start();
 			}
 			else
