@@ -50,8 +50,8 @@ namespace Compiler.L2jArchid
                     MessageBox.Show(ruProjectsNotFound);
                 }
                 else{
-                    string enzProjectsNotFound = "Project not found!";
-                    MessageBox.Show(enzProjectsNotFound);
+                    string enProjectsNotFound = "Project not found!";
+                    MessageBox.Show(enProjectsNotFound);
                 }
             }
             

@@ -66,8 +66,8 @@ namespace Compiler.L2jFree
                     MessageBox.Show(ruProjectsNotFound);
                 }
                 else{
-                    string enzProjectsNotFound = "Project not found!";
-                    MessageBox.Show(enzProjectsNotFound);
+                    string enProjectsNotFound = "Project not found!";
+                    MessageBox.Show(enProjectsNotFound);
                 }
             }
             

@@ -11,13 +11,13 @@ namespace Compiler.L2jArchid.Console
 	{
 		public void runConsoleGame()
 		{
-			using (ConsoleL2jArchidGame done = new ConsoleL2jArchidGame())
-				done.ShowDialog();
+			using (ConsoleL2jArchidGame console = new ConsoleL2jArchidGame())
+				console.ShowDialog();
 		}
 		public void runConsoleData()
 		{
-			using (ConsoleL2jArchidData done = new ConsoleL2jArchidData())
-				done.ShowDialog();
+			using (ConsoleL2jArchidData console = new ConsoleL2jArchidData())
+				console.ShowDialog();
 		}
 	}
 }
