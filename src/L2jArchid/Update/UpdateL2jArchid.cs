@@ -22,7 +22,7 @@ namespace Compiler.L2jArchid.Update
                 form.progressBarL2jArchid.Style = ProgressBarStyle.Marquee;
                 Process proc = new Process();
                 proc.StartInfo.WorkingDirectory = gameAppPath;
-                proc.StartInfo.FileName = svnBin + @"\" + @"svn.exe";
+                proc.StartInfo.FileName = svnBin + @"\svn.exe";
                 proc.StartInfo.Arguments = @"update """ + gameAppPath.TrimEnd('\\') + @"""";
                 proc.Start();
                 return;
@@ -45,7 +45,7 @@ namespace Compiler.L2jArchid.Update
                 form.progressBarL2jArchid.Style = ProgressBarStyle.Marquee;
                 Process proc = new Process();
                 proc.StartInfo.WorkingDirectory = dataAppPath;
-                proc.StartInfo.FileName = svnBin + @"\" + @"svn.exe";
+                proc.StartInfo.FileName = svnBin + @"\svn.exe";
                 proc.StartInfo.Arguments = @"update """ + dataAppPath.TrimEnd('\\') + @"""";
                 proc.Start();
                 return;
